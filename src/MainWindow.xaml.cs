@@ -8,10 +8,10 @@ namespace CellColorExample
         public MainWindow()
         {
             InitializeComponent();
+            Setup();
             // The window is its own binding source, so the grid's Invoices binding resolves
             // against this property.
             DataContext = this;
-            Setup();
         }
 
         /// <summary>
